@@ -1,4 +1,5 @@
 using System.Linq;
+using UnityEngine;
  
 namespace Analytics
 {    
@@ -10,6 +11,10 @@ namespace Analytics
     {
         public static void Log(string eventName, AnalyticsParameter[] parameters = null)
         {
+            var line = eventName;
+            foreach (var parameter in parameters ?? new AnalyticsParameter[0])
+                line += " " + parameter.name + "=" + parameter.value;
+            Debug.Log(line);
         }
 
         public static void Log(string eventName, (string name, string value) parameter)
